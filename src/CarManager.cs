@@ -1,0 +1,9 @@
+public class CarManager : Manager<CarManager>
+{
+    public int count;
+
+    public CarManager(int count)
+    {
+        this.count = count;
+    }
+}
